@@ -1,0 +1,10 @@
+create table T_user(userId text primary key, name text);
+create table T_customer(customerId text primary key, customerName text, score integer, remark text);
+create table T_company(companyName text primary key, companyAddress text, companyTel text);
+create table T_goodCategory(goodCategoryId integer primary key autoincrement, goodCategoryName text);
+create table T_good(goodId text primary key, goodName text, produceArea text, categoryId integer, remark text);
+create table T_stock(stockId integer primary key autoincrement, userId text, companyName text, companyAddress text, companyTel text, goodsId text, goodsNum integer, stockTime datetime, stockNum integer, goodsPrice integer, needPay integer, realPay integer, remark text);
+create table T_sell(sellId text primary key, userId text, customerId text, goodsId text, goodsSpecId integer, sellNum integer, sellTime datetime, goodsPrice integer, needPay integer, realPay integer, remark text, read text);
+create table T_bill(billId text, sellId text, billTime datetime, userId text);
+create table T_reGoods(regoodsBillId integer primary key autoincrement, reGoodsId text, sellId text, reGoodsSpecId integer, reGoodsNum integer, reGoodsPrice integer, reNeedPay integer, reRealPay integer, reGoodResult text, userId text, regoodsTime datetime);
+insert into T_user(userId, name) values('admin', '管理员');

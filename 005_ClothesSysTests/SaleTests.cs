@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using ClothesSys.BLL;
+using ClothesSys.Model;
+using Xunit;
+
+namespace ClothesSys.Tests
+{
+    public class SaleTests : DbTest
+    {
+        [Fact]
+        public void TwoLinesOfOneArticleForAMemberTakeBothOffStockAndAddBothToScore()
+        {
+            AddStock("G1", 10);
+            AddCustomer("C1", 5);
+            bool ok = SellManager.AddSells(new List<Sell> { Line("S1", "G1", 2, 200, "C1"), Line("S2", "G1", 3, 300, "C1") });
+
+            Assert.True(ok);
+            Assert.Equal(2L, Scalar("select count(*) from T_sell"));
+            Assert.Equal(2L, Scalar("select count(*) from T_bill where sellId in ('S1','S2')"));
+            Assert.Equal(5, StockManager.GetStockNumByGoodId("G1"));
+            Assert.Equal(505, CustomerManager.GetCustomerById("C1").Socre);
+        }
+
+        [Fact]
+        public void WalkInSaleChangesNoScore()
+        {
+            AddStock("G1", 10);
+            AddCustomer("C1", 5);
+            Assert.True(SellManager.AddSells(new List<Sell> { Line("S1", "G1", 1, 100, "临时顾客") }));
+
+            Assert.Equal(9, StockManager.GetStockNumByGoodId("G1"));
+            Assert.Equal(5L, Scalar("select sum(score) from T_customer"));
+        }
+
+        [Fact]
+        public void SlipFailingPartWayLeavesNothing()
+        {
+            AddStock("G1", 10);
+            AddCustomer("C1", 5);
+            bool ok = SellManager.AddSells(new List<Sell> { Line("S1", "G1", 2, 200, "C1"), Line("S1", "G1", 3, 300, "C1") });
+
+            Assert.False(ok);
+            Assert.Equal(0L, Scalar("select count(*) from T_sell"));
+            Assert.Equal(0L, Scalar("select count(*) from T_bill"));
+            Assert.Equal(10, StockManager.GetStockNumByGoodId("G1"));
+            Assert.Equal(5, CustomerManager.GetCustomerById("C1").Socre);
+        }
+    }
+}
