@@ -23,10 +23,11 @@ namespace ClothesSys
         public void bindlsbUser()
         {
             List<Model.User> list = BLL.UserManager.GetAllUsers();
-            // ValueMember and DisplayMember must name properties of Model.User.
-            lsbUsers.DataSource = list;
+            // ValueMember and DisplayMember must name properties of Model.User, and are set before
+            // DataSource so that the first SelectedIndexChanged already reads the UserID.
             lsbUsers.ValueMember = "userid";
             lsbUsers.DisplayMember = "name";
+            lsbUsers.DataSource = list;
         }
 
         private void btnAddUser_Click(object sender, EventArgs e)

@@ -55,18 +55,18 @@ namespace ClothesSys.FormSaleManage
             dgvSell.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dgvSell.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;           
 
-            dgvSell.Columns["sellId"].Visible = false;
-            dgvSell.Columns["userId"].Visible = false;
-            dgvSell.Columns["goodsId"].HeaderText = "服装ID";
-            dgvSell.Columns["goodsId"].DisplayIndex = 0;//显示顺序
-            dgvSell.Columns["goodsPrice"].HeaderText = "单价";
-            dgvSell.Columns["sellNum"].HeaderText = "销量";
-            dgvSell.Columns["needPay"].HeaderText = "应付金额";
-            dgvSell.Columns["realPay"].HeaderText = "支付金额";
-            dgvSell.Columns["customerId"].Visible = false;
-            dgvSell.Columns["sellTime"].Visible = false;
-            dgvSell.Columns["remark"].Visible = false;
-            dgvSell.Columns["goodsSpecID"].Visible = false;
+            dgvSell.Columns["SellID"].Visible = false;
+            dgvSell.Columns["UserID"].Visible = false;
+            dgvSell.Columns["GoodsId"].HeaderText = "服装ID";
+            dgvSell.Columns["GoodsId"].DisplayIndex = 0;//显示顺序
+            dgvSell.Columns["GoodsPrice"].HeaderText = "单价";
+            dgvSell.Columns["SellNum"].HeaderText = "销量";
+            dgvSell.Columns["NeedPay"].HeaderText = "应付金额";
+            dgvSell.Columns["RealPay"].HeaderText = "支付金额";
+            dgvSell.Columns["CustomerID"].Visible = false;
+            dgvSell.Columns["SellTime"].Visible = false;
+            dgvSell.Columns["Remark"].Visible = false;
+            dgvSell.Columns["GoodsSpecID"].Visible = false;
         }
 
         private void InitialTextBoxes()
