@@ -1,0 +1,42 @@
+using System.Windows.Forms;
+using ClothesSys.DAL;
+using ClothesSys.FormSaleManage;
+using ClothesSys.Model;
+using ClothesSys.UC;
+using Xunit;
+
+namespace ClothesSys.Tests
+{
+    public class SaleFormTests : DbTest
+    {
+        [Fact]
+        public void SlipLoadsItsListsAndAddsALineWithinStock()
+        {
+            GoodCategoryService.AddGoodCategory(new GoodCategory { GoodCategoryName = "shirts" });
+            GoodService.AddGood(new Good { GoodID = "G1", GoodName = "shirt", CategoryID = 1 });
+            AddStock("G1", 10);
+            using (FormGoodSell form = new FormGoodSell("admin", new ucGoodSellManage("admin")))
+            {
+                form.Show();
+                Assert.Equal("G1", ((ComboBox)Find(form, "cmbGoodId")).SelectedValue);
+                Assert.Equal("admin", ((ComboBox)Find(form, "cmbUser")).SelectedValue);
+                Assert.Equal("10", Find(form, "txbGoodStockNum").Text);
+
+                Find(form, "txbGoodPrice").Text = "100";
+                Find(form, "txbSellNum").Text = "2";
+                Find(form, "txbRealPay").Text = "200";
+                ((Button)Find(form, "btnAddToSell")).PerformClick();
+
+                DataGridView dgv = (DataGridView)Find(form, "dgvSell");
+                Assert.Equal(1, dgv.Rows.Count);
+                Assert.Equal(200, dgv.Rows[0].Cells["NeedPay"].Value);
+                Assert.Equal("8", Find(form, "txbGoodStockNum").Text);
+            }
+        }
+
+        private static Control Find(Form form, string name)
+        {
+            return form.Controls.Find(name, true)[0];
+        }
+    }
+}
