@@ -144,7 +144,7 @@ namespace ClothesSys.DAL
         public static DataTable GetBillsByCustomerId(string cid)
         {
             SQLiteParameter[] parameters = {
-                new SQLiteParameter("@customerID",cid)
+                new SQLiteParameter("@customerId",cid)
             };
             string sql = "select T_sell.sellId,selltime,goodname,goodsprice,sellnum,realpay,customerId from T_sell,T_good,T_bill where T_bill.sellId=T_sell.sellId and T_sell.goodsId=T_good.goodId ";
             sql += "and customerId=@customerId";
