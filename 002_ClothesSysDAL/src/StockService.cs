@@ -202,7 +202,7 @@ namespace ClothesSys.DAL
         {
             int result = -1;
             // Gives -1 when the article has no stock row; the update below then matches no rows.
-            int stocknum = GetStockNumByGoodId(gid);
+            int stocknum = GetStockNumByGoodIdNoClose(gid);
             
              SQLiteParameter[] parameters = 
                 {
