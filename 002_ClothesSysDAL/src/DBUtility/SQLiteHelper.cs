@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Data.SQLite;
@@ -14,6 +15,7 @@ namespace ClothesSys.DBUtility
         private static string connectionString = ConfigurationManager.ConnectionStrings["ClothesSys"] == null
             ? "Data Source=ClothesSys.db" : ConfigurationManager.ConnectionStrings["ClothesSys"].ConnectionString;
         private static SQLiteConnection conn;
+        private static List<SQLiteDataReader> readers = new List<SQLiteDataReader>();
 
         /// <summary>
         /// 数据库连接字符串,来自配置文件的ClothesSys连接
@@ -43,6 +45,13 @@ namespace ClothesSys.DBUtility
             }
             if (conn.State != ConnectionState.Open)
             {
+                // A reader left open by a *NoClose lookup keeps the closed database locked until
+                // it is disposed.
+                foreach (SQLiteDataReader reader in readers)
+                {
+                    reader.Dispose();
+                }
+                readers.Clear();
                 bool isNew = !File.Exists(new SQLiteConnectionStringBuilder(connectionString).DataSource);
                 conn.Open();
                 if (isNew)
@@ -92,7 +101,9 @@ namespace ClothesSys.DBUtility
         /// </summary>
         public static SQLiteDataReader GetReader(string sql, SQLiteParameter[] parameters)
         {
-            return CreateCommand(sql, parameters).ExecuteReader(CommandBehavior.CloseConnection);
+            SQLiteDataReader reader = CreateCommand(sql, parameters).ExecuteReader(CommandBehavior.CloseConnection);
+            readers.Add(reader);
+            return reader;
         }
 
         /// <summary>
