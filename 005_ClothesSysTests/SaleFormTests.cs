@@ -34,6 +34,34 @@ namespace ClothesSys.Tests
             }
         }
 
+        [Fact]
+        public void StockShownForAGoodLeavesOutItsLinesOnTheSlip()
+        {
+            GoodCategoryService.AddGoodCategory(new GoodCategory { GoodCategoryName = "shirts" });
+            GoodService.AddGood(new Good { GoodID = "G1", GoodName = "shirt", CategoryID = 1 });
+            GoodService.AddGood(new Good { GoodID = "G2", GoodName = "blouse", CategoryID = 1 });
+            AddStock("G1", 10);
+            AddStock("G2", 5);
+            using (FormGoodSell form = new FormGoodSell("admin", new ucGoodSellManage("admin")))
+            {
+                form.Show();
+                AddLine(form, "8");
+                ComboBox cmbGoodId = (ComboBox)Find(form, "cmbGoodId");
+                cmbGoodId.SelectedValue = "G2";
+                Assert.Equal("5", Find(form, "txbGoodStockNum").Text);
+                cmbGoodId.SelectedValue = "G1";
+                Assert.Equal("2", Find(form, "txbGoodStockNum").Text);
+            }
+        }
+
+        private static void AddLine(Form form, string sellNum)
+        {
+            Find(form, "txbGoodPrice").Text = "100";
+            Find(form, "txbSellNum").Text = sellNum;
+            Find(form, "txbRealPay").Text = "100";
+            ((Button)Find(form, "btnAddToSell")).PerformClick();
+        }
+
         private static Control Find(Form form, string name)
         {
             return form.Controls.Find(name, true)[0];

@@ -45,7 +45,7 @@ namespace ClothesSys.FormSaleManage
             bindTxbCustomerID();
             // SelectedIndexChanged fires while cmbGoodId is being bound, before the form has its
             // starting item, so the stock for the first item is read here once loading is done.
-            txbGoodStockNum.Text = StockManager.GetStockNumByGoodId(cmbGoodId.SelectedValue.ToString()).ToString();//加载窗体的时候就绑定了,所以"SelectedValueChanged"不能用来自动设置库存
+            showGoodStockNum();//加载窗体的时候就绑定了,所以"SelectedValueChanged"不能用来自动设置库存
         }
 
         private void InitialDgvSell()
@@ -142,14 +142,14 @@ namespace ClothesSys.FormSaleManage
             // ID and name combo boxes are bound to separate lists of the same goods, so picking in
             // one sets the other by its good ID to keep them on the same item.
             cmbGoodName.SelectedValue = gid;
-            txbGoodStockNum.Text = StockManager.GetStockNumByGoodId(gid).ToString();
+            showGoodStockNum();
         }
 
         private void cmbGoodName_DropDownClosed(object sender, EventArgs e)
         {
             string gid = cmbGoodName.SelectedValue.ToString();
             cmbGoodId.SelectedValue = gid;
-            txbGoodStockNum.Text = StockManager.GetStockNumByGoodId(gid).ToString();
+            showGoodStockNum();
         }
 
         //"是否正式顾客",checkbox改变了
@@ -417,7 +417,22 @@ namespace ClothesSys.FormSaleManage
 
         private void cmbGoodId_SelectedIndexChanged(object sender, EventArgs e)
         {
-            txbGoodStockNum.Text = StockManager.GetStockNumByGoodId(cmbGoodId.SelectedValue.ToString()).ToString();
+            showGoodStockNum();
+        }
+
+        //显示所选服装的库存:数据库中的库存减去销售单中该服装还未提交的销量
+        private void showGoodStockNum()
+        {
+            string gid = cmbGoodId.SelectedValue.ToString();
+            int stockNum = StockManager.GetStockNumByGoodId(gid);
+            foreach (Sell se in list)
+            {
+                if (se.GoodsId == gid)
+                {
+                    stockNum -= se.SellNum;
+                }
+            }
+            txbGoodStockNum.Text = stockNum.ToString();
         }
 
         private void txbGoodPrice_KeyPress(object sender, KeyPressEventArgs e)
