@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using System.Windows.Forms;
 using ClothesSys.DAL;
 using ClothesSys.FormSaleManage;
@@ -51,6 +53,25 @@ namespace ClothesSys.Tests
                 Assert.Equal("5", Find(form, "txbGoodStockNum").Text);
                 cmbGoodId.SelectedValue = "G1";
                 Assert.Equal("2", Find(form, "txbGoodStockNum").Text);
+            }
+        }
+
+        [Fact]
+        public void CategoryWithNoGoodsLeavesNoStockToAddAgainst()
+        {
+            GoodCategoryService.AddGoodCategory(new GoodCategory { GoodCategoryName = "shirts" });
+            GoodCategoryService.AddGoodCategory(new GoodCategory { GoodCategoryName = "trousers" });
+            GoodService.AddGood(new Good { GoodID = "G1", GoodName = "shirt", CategoryID = 1 });
+            AddStock("G1", 10);
+            using (FormGoodSell form = new FormGoodSell("admin", new ucGoodSellManage("admin")))
+            {
+                form.Show();
+                ComboBox cmbGoodCategory = (ComboBox)Find(form, "cmbGoodCategory");
+                cmbGoodCategory.SelectedIndex = 1;
+                typeof(ComboBox).GetMethod("OnDropDownClosed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cmbGoodCategory, new object[] { EventArgs.Empty });
+
+                Assert.Null(((ComboBox)Find(form, "cmbGoodId")).SelectedValue);
+                Assert.Equal("", Find(form, "txbGoodStockNum").Text);
             }
         }
 

@@ -134,11 +134,12 @@ namespace ClothesSys.FormSaleManage
             string sscid = cmbGoodCategory.SelectedValue.ToString();
             bindCmbGoodId(sscid);
             bindCmbGoodName(sscid);
+            showGoodStockNum();
         }
 
         private void cmbGoodId_DropDownClosed(object sender, EventArgs e)
         {
-            string gid = cmbGoodId.SelectedValue.ToString();
+            string gid = Convert.ToString(cmbGoodId.SelectedValue);//该类别没有服装时为""
             // ID and name combo boxes are bound to separate lists of the same goods, so picking in
             // one sets the other by its good ID to keep them on the same item.
             cmbGoodName.SelectedValue = gid;
@@ -147,7 +148,7 @@ namespace ClothesSys.FormSaleManage
 
         private void cmbGoodName_DropDownClosed(object sender, EventArgs e)
         {
-            string gid = cmbGoodName.SelectedValue.ToString();
+            string gid = Convert.ToString(cmbGoodName.SelectedValue);
             cmbGoodId.SelectedValue = gid;
             showGoodStockNum();
         }
@@ -420,9 +421,15 @@ namespace ClothesSys.FormSaleManage
             showGoodStockNum();
         }
 
-        //显示所选服装的库存:数据库中的库存减去销售单中该服装还未提交的销量
+        //显示所选服装的库存:数据库中的库存减去销售单中该服装还未提交的销量.
+        //该类别没有服装时清空,"添加进销售单"便提示填写完整信息
         private void showGoodStockNum()
         {
+            if (cmbGoodId.SelectedValue == null)
+            {
+                txbGoodStockNum.Text = "";
+                return;
+            }
             string gid = cmbGoodId.SelectedValue.ToString();
             int stockNum = StockManager.GetStockNumByGoodId(gid);
             foreach (Sell se in list)
