@@ -409,6 +409,7 @@ namespace ClothesSys.FormSaleManage
                 list.RemoveAt(index);
                 bl.RemoveAt(index);
                 //↑同步更新list和上列dgvsell
+                showGoodStockNum();//删除的销量还回显示的库存
             }
             else
             {
