@@ -201,19 +201,20 @@ namespace ClothesSys.FormSaleManage
         private void btnAddToSell_Click(object sender, EventArgs e)
         {
             bool b1 = CommonUtility.ValidateTexbBoxesEmpty(groupBox2.Controls);
+            int goodsPrice, sellNum, realPay;
 
-            if (!b1)
+            // Prices and amounts are whole numbers; the KeyPress handlers filter key input only,
+            // so pasted text that is not a whole number is refused like an empty field.
+            if (!b1 && int.TryParse(txbGoodPrice.Text, out goodsPrice) && int.TryParse(txbSellNum.Text, out sellNum) && int.TryParse(txbRealPay.Text, out realPay))
             {
                 Sell se = new Sell();
 
                 se.SellID = SellManager.GetSellId();
                 se.GoodsId = cmbGoodId.SelectedValue.ToString();//也可以cmbName.
-                // Prices and amounts are whole numbers; the KeyPress handlers filter key input,
-                // and Convert.ToInt32 is what reads the final text.
-                se.GoodsPrice = Convert.ToInt32(txbGoodPrice.Text);
-                se.SellNum = Convert.ToInt32(txbSellNum.Text);
+                se.GoodsPrice = goodsPrice;
+                se.SellNum = sellNum;
                 se.NeedPay = Convert.ToInt32(txbNeedPay.Text);
-                se.RealPay = Convert.ToInt32(txbRealPay.Text);
+                se.RealPay = realPay;
                 se.Remark = txbRemark.Text;//值为"无",在initial的时候实现的.
                
                 int stockNum = Convert.ToInt32(txbGoodStockNum.Text);
@@ -305,12 +306,11 @@ namespace ClothesSys.FormSaleManage
         //加载textbox的时候计算应付金额
         private void txbSellNum_TextChanged(object sender, EventArgs e)
         {
-            if (txbGoodPrice.Text != "" && txbSellNum.Text !="")
+            int price, count;
+            if (int.TryParse(txbGoodPrice.Text, out price) && int.TryParse(txbSellNum.Text, out count))
             {
-                int price = Convert.ToInt32(txbGoodPrice.Text);
-                int count = Convert.ToInt32(txbSellNum.Text);
                 // The amount due is price times quantity in whole units; for example price 120 and
-                // quantity 3 give 360. Both text boxes must be non-empty first.
+                // quantity 3 give 360. Both text boxes must hold whole numbers first.
                 int needpay = price * count;
                 txbNeedPay.Text = needpay.ToString();
             }
@@ -322,10 +322,9 @@ namespace ClothesSys.FormSaleManage
         /// </summary>
         private void txbGoodPrice_TextChanged(object sender, EventArgs e)
         {
-            if (txbGoodPrice.Text != "" && txbSellNum.Text != "")
+            int price, count;
+            if (int.TryParse(txbGoodPrice.Text, out price) && int.TryParse(txbSellNum.Text, out count))
             {
-                int price = Convert.ToInt32(txbGoodPrice.Text);
-                int count = Convert.ToInt32(txbSellNum.Text);
                 int needpay = price * count;
                 txbNeedPay.Text = needpay.ToString();
             }
