@@ -1,0 +1,45 @@
+using System.Linq;
+using System.Windows.Forms;
+using ClothesSys.BLL;
+using Xunit;
+
+namespace ClothesSys.Tests
+{
+    /// <summary>
+    /// The main window and the pages its menu opens.
+    /// </summary>
+    public class MainFormTests : DbTest
+    {
+        [Fact]
+        public void OperatorPageEditsTheFirstOperatorBeforeAnyClickInTheList()
+        {
+            using (formMain main = new formMain(UserManager.GetUserById("admin")))
+            {
+                main.Show();
+                ClickMenu(main, "UserManageToolStripMenuItem");
+
+                string shownId = null;
+                Timer timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.OfType<formUserUpdate>().FirstOrDefault();
+                    if (dialog != null)
+                    {
+                        timer.Stop();
+                        shownId = dialog.Controls.Find("txbUserId", true)[0].Text;
+                        dialog.Close();
+                    }
+                };
+                timer.Start();
+                ((Button)main.Controls.Find("btnUserUpdate", true)[0]).PerformClick();
+
+                Assert.Equal("admin", shownId);
+            }
+        }
+
+        private static void ClickMenu(formMain main, string name)
+        {
+            main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>()).First(i => i.Name == name).PerformClick();
+        }
+    }
+}
