@@ -37,6 +37,22 @@ namespace ClothesSys.Tests
             }
         }
 
+        [Fact]
+        public void PageLeftForAnotherIsDisposed()
+        {
+            using (formMain main = new formMain(UserManager.GetUserById("admin")))
+            {
+                main.Show();
+                ClickMenu(main, "UserManageToolStripMenuItem");
+                Control panelMain = main.Controls.Find("panelMain", true)[0];
+                Control page = panelMain.Controls[0];
+                ClickMenu(main, "CompanyManageToolStripMenuItem");
+
+                Assert.True(page.IsDisposed);
+                Assert.IsType<ucCompanyManage>(panelMain.Controls[0]);
+            }
+        }
+
         private static void ClickMenu(formMain main, string name)
         {
             main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>()).First(i => i.Name == name).PerformClick();

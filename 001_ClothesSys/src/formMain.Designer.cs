@@ -235,6 +235,7 @@ namespace ClothesSys
             this.panelMain.Name = "panelMain";
             this.panelMain.Size = new System.Drawing.Size(680, 420);
             this.panelMain.TabIndex = 4;
+            this.panelMain.ControlRemoved += new System.Windows.Forms.ControlEventHandler(this.panelMain_ControlRemoved);
             // 
             // toolStrip1
             // 

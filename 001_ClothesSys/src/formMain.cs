@@ -160,6 +160,15 @@ namespace ClothesSys
             panelMain.Controls.Add(ucgsm);
         }
 
+        /// <summary>
+        /// A page cleared from panelMain is never shown again (each menu click makes a new one), so
+        /// it is disposed here; the toolbar dialogs may still refresh it, with nothing to show.
+        /// </summary>
+        private void panelMain_ControlRemoved(object sender, ControlEventArgs e)
+        {
+            e.Control.Dispose();
+        }
+
         private void formMain_Load(object sender, EventArgs e)
         {
 
