@@ -75,6 +75,20 @@ namespace ClothesSys.Tests
             }
         }
 
+        [Fact]
+        public void SlipOpensInAShopWithNoCategoriesOrMembers()
+        {
+            using (FormGoodSell form = new FormGoodSell("admin", new ucGoodSellManage("admin")))
+            {
+                form.Show();
+                Assert.Equal("", Find(form, "txbGoodStockNum").Text);
+
+                ((CheckBox)Find(form, "cbIsCustomer")).Checked = true;
+                Assert.Null(((ComboBox)Find(form, "cmbCustomer")).SelectedValue);
+                Assert.Equal("", Find(form, "txbCustomerID").Text);
+            }
+        }
+
         private static void AddLine(Form form, string sellNum)
         {
             Find(form, "txbGoodPrice").Text = "100";

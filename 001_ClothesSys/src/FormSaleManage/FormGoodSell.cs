@@ -98,9 +98,9 @@ namespace ClothesSys.FormSaleManage
             cmbGoodCategory.DataSource = GoodCategoryManager.GetAllGoodCategoryOfTable();
             cmbGoodCategory.DisplayMember = "GoodCategoryName";
             cmbGoodCategory.ValueMember = "GoodCategoryId";
-            cmbGoodCategory.SelectedIndex = 0;
+            cmbGoodCategory.SelectedIndex = cmbGoodCategory.Items.Count > 0 ? 0 : -1;//还没有服装类别时不选
 
-            string sscid = cmbGoodCategory.SelectedValue.ToString();
+            string sscid = Convert.ToString(cmbGoodCategory.SelectedValue);
             // The ID and name lists depend on the category, so the category must be bound and
             // given a selection before either is filled.
             bindCmbGoodId(sscid);
@@ -131,7 +131,7 @@ namespace ClothesSys.FormSaleManage
         //当选取了新的服装类型时，对应的服装ID和名称随之变换
         private void cmbGoodCategory_DropDownClosed(object sender, EventArgs e)
         {
-            string sscid = cmbGoodCategory.SelectedValue.ToString();
+            string sscid = Convert.ToString(cmbGoodCategory.SelectedValue);
             bindCmbGoodId(sscid);
             bindCmbGoodName(sscid);
             showGoodStockNum();
@@ -180,10 +180,10 @@ namespace ClothesSys.FormSaleManage
             cmbCustomer.DataSource = CustomerManager.GetAllCustomersOfTable();
             cmbCustomer.DisplayMember = "CustomerName";
             cmbCustomer.ValueMember = "CustomerId";
-            cmbCustomer.SelectedIndex = 0;
+            cmbCustomer.SelectedIndex = cmbCustomer.Items.Count > 0 ? 0 : -1;//还没有会员时不选,提交时按临时顾客
 
             //bind客户对应的id
-            txbCustomerID.Text = cmbCustomer.SelectedValue.ToString();
+            txbCustomerID.Text = Convert.ToString(cmbCustomer.SelectedValue);
         }
 
         //绑定操作员
@@ -354,7 +354,7 @@ namespace ClothesSys.FormSaleManage
         {
             // The text box and the combo box are not data-bound to each other, so each handler
             // copies the selection across by hand.
-            txbCustomerID.Text = cmbCustomer.SelectedValue.ToString();
+            txbCustomerID.Text = Convert.ToString(cmbCustomer.SelectedValue);
         }
 
         //实现comboBoxid回车查，服装类的下拉列表顺着id也会做相应的搜索显示转变
