@@ -22,6 +22,17 @@ namespace ClothesSys.Tests
         }
 
         [Fact]
+        public void EachSlipGetsOneBillIdOfItsOwn()
+        {
+            AddStock("G1", 10);
+            SellManager.AddSells(new List<Sell> { Line("S1", "G1", 1, 100, "临时顾客"), Line("S2", "G1", 1, 100, "临时顾客") });
+            SellManager.AddSells(new List<Sell> { Line("S3", "G1", 1, 100, "临时顾客") });
+
+            Assert.Equal(1L, Scalar("select count(distinct billId) from T_bill where sellId in ('S1','S2')"));
+            Assert.Equal(2L, Scalar("select count(distinct billId) from T_bill"));
+        }
+
+        [Fact]
         public void WalkInSaleChangesNoScore()
         {
             AddStock("G1", 10);

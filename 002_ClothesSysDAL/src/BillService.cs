@@ -92,11 +92,12 @@ namespace ClothesSys.DAL
         public static int AddBill(SQLiteTransaction trans, List<Sell> list)
         {
             int result = -1;
+            string billId = GetbillId();//一张销售单的各行共用一个账单编号
             foreach (Sell s in list)
             {
                 SQLiteParameter[] parameters = {
 
-                new SQLiteParameter("@billId",GetbillId()),
+                new SQLiteParameter("@billId",billId),
                 new SQLiteParameter("@sellId",s.SellID ),
                 new SQLiteParameter("@userId",s.UserID ),
                 new SQLiteParameter("@billTime",s.SellTime )
@@ -108,13 +109,16 @@ namespace ClothesSys.DAL
             // Result of the last insert only; -1 for an empty list.
             return result;
         }
+        private static int billCount;
+
         /// <summary>
-        /// 获取帐单的id
+        /// 获取帐单的id;加上本次运行的账单序号,同一秒内的两张账单也不同号
         /// </summary>
         /// <returns></returns>
         public static string GetbillId()
         {
-            return DateTime.Now.ToString("yyyyMMddHHmmss");
+            billCount++;
+            return DateTime.Now.ToString("yyyyMMddHHmmss") + billCount.ToString("000");
 
         }
 
