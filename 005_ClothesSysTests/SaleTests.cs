@@ -1,5 +1,9 @@
+using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Linq;
 using ClothesSys.BLL;
+using ClothesSys.DAL;
 using ClothesSys.Model;
 using Xunit;
 
@@ -30,6 +34,21 @@ namespace ClothesSys.Tests
 
             Assert.Equal(1L, Scalar("select count(distinct billId) from T_bill where sellId in ('S1','S2')"));
             Assert.Equal(2L, Scalar("select count(distinct billId) from T_bill"));
+        }
+
+        [Fact]
+        public void TodaysBillsStartAtLocalMidnight()
+        {
+            GoodService.AddGood(new Good { GoodID = "G1", GoodName = "shirt", CategoryID = 1 });
+            AddStock("G1", 10);
+            Sell yesterday = Line("S1", "G1", 1, 100, "临时顾客");
+            yesterday.SellTime = DateTime.Today.AddSeconds(-1);
+            Sell today = Line("S2", "G1", 1, 100, "临时顾客");
+            today.SellTime = DateTime.Today.AddSeconds(1);
+            SellManager.AddSells(new List<Sell> { yesterday });
+            SellManager.AddSells(new List<Sell> { today });
+
+            Assert.Equal(new[] { "S2" }, BillManager.GetBillsOfTableToday().Rows.Cast<DataRow>().Select(r => r["sellId"].ToString()));
         }
 
         [Fact]
