@@ -108,6 +108,7 @@ namespace ClothesSys.DAL
             // Result of the last insert only; -1 for an empty list.
             return result;
         }
+
         private static int billCount;
 
         /// <summary>
