@@ -27,7 +27,7 @@ namespace ClothesSys.Tests
 
         protected static void AddCustomer(string id, int score)
         {
-            CustomerService.AddCustomer(new Customer { CustomerID = id, CustomerName = "n" + id, Socre = score, Remark = "" });
+            CustomerService.AddCustomer(new Customer { CustomerID = id, CustomerName = "n" + id, Score = score, Remark = "" });
         }
 
         protected static void AddStock(string goodId, int num, string userId = "admin")

@@ -9,7 +9,7 @@ namespace ClothesSys.Tests
     {
         private static Customer Member(string id, int score = 0)
         {
-            return new Customer { CustomerID = id, CustomerName = "n" + id, Socre = score, Remark = "r" };
+            return new Customer { CustomerID = id, CustomerName = "n" + id, Score = score, Remark = "r" };
         }
 
         [Fact]
@@ -19,7 +19,7 @@ namespace ClothesSys.Tests
             Assert.False(CustomerManager.AddCustomer(Member("C1", 9)));
 
             Assert.Equal(1, CustomerManager.GetAllCustomersOfTable().Rows.Count);
-            Assert.Equal(0, CustomerManager.GetCustomerById("C1").Socre);
+            Assert.Equal(0, CustomerManager.GetCustomerById("C1").Score);
         }
 
         [Fact]
@@ -32,7 +32,7 @@ namespace ClothesSys.Tests
             Assert.False(CustomerManager.UpdateCustomer("C3", Member("C2")));
 
             Assert.Null(CustomerManager.GetCustomerById("C1").CustomerID);
-            Assert.Equal(7, CustomerManager.GetCustomerById("C3").Socre);
+            Assert.Equal(7, CustomerManager.GetCustomerById("C3").Score);
             Assert.Equal("nC2", CustomerManager.GetCustomerById("C2").CustomerName);
         }
 

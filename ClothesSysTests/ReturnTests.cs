@@ -26,7 +26,7 @@ namespace ClothesSys.Tests
             Assert.Equal(1, ReGoodsManager.GetAllReGoodsOfTable().Rows.Count);
             Assert.Equal("S1", Scalar("select sellId from T_reGoods where reGoodsId='G1' and reGoodsNum=2 and reRealPay=200"));
             Assert.Equal(9, StockManager.GetStockNumByGoodId("G1"));
-            Assert.Equal(105, CustomerManager.GetCustomerById("C1").Socre);
+            Assert.Equal(105, CustomerManager.GetCustomerById("C1").Score);
         }
 
         [Fact]

@@ -22,7 +22,7 @@ namespace ClothesSys.Tests
             Assert.Equal(2L, Scalar("select count(*) from T_sell"));
             Assert.Equal(2L, Scalar("select count(*) from T_bill where sellId in ('S1','S2')"));
             Assert.Equal(5, StockManager.GetStockNumByGoodId("G1"));
-            Assert.Equal(505, CustomerManager.GetCustomerById("C1").Socre);
+            Assert.Equal(505, CustomerManager.GetCustomerById("C1").Score);
         }
 
         [Fact]
@@ -73,7 +73,7 @@ namespace ClothesSys.Tests
             Assert.Equal(0L, Scalar("select count(*) from T_sell"));
             Assert.Equal(0L, Scalar("select count(*) from T_bill"));
             Assert.Equal(10, StockManager.GetStockNumByGoodId("G1"));
-            Assert.Equal(5, CustomerManager.GetCustomerById("C1").Socre);
+            Assert.Equal(5, CustomerManager.GetCustomerById("C1").Score);
         }
     }
 }

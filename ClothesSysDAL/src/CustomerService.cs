@@ -37,7 +37,7 @@ namespace ClothesSys.DAL
                     new SQLiteParameter("@customerId",ct.CustomerID),
                     new SQLiteParameter("@customerName",ct.CustomerName),
                     new SQLiteParameter("@remark",ct.Remark),
-                    new SQLiteParameter("@score",ct.Socre)
+                    new SQLiteParameter("@score",ct.Score)
                 };
                 // Column order in the insert differs from the parameter array's order; parameters
                 // bind by name, so the order of the array does not matter.
@@ -82,7 +82,7 @@ namespace ClothesSys.DAL
                        new SQLiteParameter("@customerId",ct.CustomerID),
                         new SQLiteParameter("@customerName",ct.CustomerName),
                         new SQLiteParameter("@remark",ct.Remark),
-                        new SQLiteParameter("@score",ct.Socre)
+                        new SQLiteParameter("@score",ct.Score)
                     };
                     result = SQLiteHelper.ExecuteNoQuery("insert into T_customer(customerid,customername,score,remark) values(@customerId,@customerName,@score,@remark)", paras1);
                 }
@@ -94,7 +94,7 @@ namespace ClothesSys.DAL
                     new SQLiteParameter("@customerId",ct.CustomerID),
                     new SQLiteParameter("@customerName",ct.CustomerName),
                     new SQLiteParameter("@remark",ct.Remark),
-                    new SQLiteParameter("@score",ct.Socre)
+                    new SQLiteParameter("@score",ct.Score)
                 };
                 result = SQLiteHelper.ExecuteNoQuery("update T_customer set customername=@customerName,remark=@remark,score=@score where customerid=@customerId", paras2);
             }
@@ -124,7 +124,7 @@ namespace ClothesSys.DAL
                     SQLiteParameter[] paras = 
                     {
                         new SQLiteParameter("@customerId",customer.CustomerID),
-                        new SQLiteParameter("@score",customer.Socre+sell.RealPay)
+                        new SQLiteParameter("@score",customer.Score+sell.RealPay)
                     };
                     result = SQLiteHelper.ExecuteNonQuery(trans, "update T_customer set score=@score where customerid=@customerId", paras);
                 }
@@ -152,7 +152,7 @@ namespace ClothesSys.DAL
                 SQLiteParameter[] paras = 
                 {
                     new SQLiteParameter("@customerId",customer.CustomerID),
-                    new SQLiteParameter("@score",customer.Socre-regoods.ReRealPay)
+                    new SQLiteParameter("@score",customer.Score-regoods.ReRealPay)
                 };
                 result = SQLiteHelper.ExecuteNonQuery(trans, "update T_customer set score=@score where customerid=@customerId", paras);
             }
@@ -205,7 +205,7 @@ namespace ClothesSys.DAL
                 customer.CustomerName = reader.GetValue(1).ToString();
                 // Convert.ToInt32 throws on a value that is not numeric; a DBNull score converts
                 // to 0.
-                customer.Socre = Convert.ToInt32 (reader.GetValue(2));
+                customer.Score = Convert.ToInt32 (reader.GetValue(2));
                 customer.Remark= reader.GetValue(3).ToString();
             }
             // Returns null when the id has no row.
@@ -231,7 +231,7 @@ namespace ClothesSys.DAL
                 customer = new Customer();
                 customer.CustomerID = reader.GetValue(0).ToString();
                 customer.CustomerName = reader.GetValue(1).ToString();
-                customer.Socre = Convert.ToInt32(reader.GetValue(2));
+                customer.Score = Convert.ToInt32(reader.GetValue(2));
                 customer.Remark = reader.GetValue(3).ToString();
             }
 

@@ -1,7 +1,7 @@
 namespace ClothesSys.Model
 {
     /// <summary>
-    /// A member. Socre is the score that sales raise and returns lower.
+    /// A member; its Score rises with its sales and falls with its returns.
     /// </summary>
     public class Customer
     {
@@ -20,12 +20,12 @@ namespace ClothesSys.Model
             get { return _customerName; }
             set { _customerName = value; }
         }
-        private int _socre;
+        private int _score;
 
-        public int Socre
+        public int Score
         {
-            get { return _socre; }
-            set { _socre = value; }
+            get { return _score; }
+            set { _score = value; }
         }
         private string _remark;
 

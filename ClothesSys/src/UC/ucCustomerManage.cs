@@ -59,7 +59,7 @@ namespace ClothesSys.UC
             Model.Customer ct = new Model.Customer();
             ct.CustomerID = txbCustomerId.Text;
             ct.CustomerName = txbCustomerName.Text;
-            ct.Socre = Convert.ToInt32(txbScore.Text);
+            ct.Score = Convert.ToInt32(txbScore.Text);
             ct.Remark = txbRemark.Text;
             if (CustomerManager.UpdateCustomer(dgvCustomers.CurrentRow.Cells["customerId"].Value.ToString(), ct))
             {
