@@ -32,7 +32,7 @@ namespace ClothesSys.BLL
                     return false;
                 }
             }
-            StockService.IncreaseStocskNumByGoodId(regoods.ReGoodsID, regoods.ReGoodsNum);
+            StockService.IncreaseStockNumByGoodId(regoods.ReGoodsID, regoods.ReGoodsNum);
             return true;
         }
     }

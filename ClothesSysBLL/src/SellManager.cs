@@ -39,7 +39,7 @@ namespace ClothesSys.BLL
                 {
                     SellService.AddSells(trans, list);
                     BillService.AddBill(trans, list);
-                    StockService.DecreaseStocskNum(trans, list);
+                    StockService.DecreaseStockNum(trans, list);
                     CustomerService.IncreaseCustomerScore(trans, list);
                     trans.Commit();
                     return true;

@@ -50,7 +50,7 @@ namespace ClothesSys.BLL
             }
             else
             {
-                StockService.IncreaseStocskNumByGoodId(stock.GoodsId, stock.GoodsNum);
+                StockService.IncreaseStockNumByGoodId(stock.GoodsId, stock.GoodsNum);
                 stock.StockNum = stocknum + stock.GoodsNum;
             }
             return StockService.StockIn(stock) > 0;

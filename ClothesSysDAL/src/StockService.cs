@@ -96,7 +96,7 @@ namespace ClothesSys.DAL
         /// </summary>
         /// <param name="gid"></param>
         /// <returns></returns>
-        public static Stock GetStockBySGoodIdNoClose(string gid)
+        public static Stock GetStockByGoodIdNoClose(string gid)
         {
             SQLiteParameter[] parameters = {
                 new SQLiteParameter("@goodsId",gid)
@@ -128,13 +128,13 @@ namespace ClothesSys.DAL
         /// </summary>
         /// <param name="list"></param>
         /// <returns></returns>
-        public static int DecreaseStocskNum(SQLiteTransaction trans, List<Sell> list)
+        public static int DecreaseStockNum(SQLiteTransaction trans, List<Sell> list)
         {
             int result = -1;
             foreach (Sell sell in list)
             {
                 // Sales whose article has no stock row are skipped.
-                Stock stock = GetStockBySGoodIdNoClose(sell.GoodsId);
+                Stock stock = GetStockByGoodIdNoClose(sell.GoodsId);
                 if (stock != null)
                 {
                     SQLiteParameter[] parameters = 
@@ -198,7 +198,7 @@ namespace ClothesSys.DAL
         /// <param name="gid"></param>
         /// <param name="goodsnum"></param>
         /// <returns></returns>
-        public static int IncreaseStocskNumByGoodId(string gid , int goodsnum)
+        public static int IncreaseStockNumByGoodId(string gid , int goodsnum)
         {
             int result = -1;
             // Gives -1 when the article has no stock row; the update below then matches no rows.
@@ -221,7 +221,7 @@ namespace ClothesSys.DAL
         /// <param name="gid"></param>
         /// <param name="goodsnum"></param>
         /// <returns></returns>
-        public static int DecreaseStocskNumByGoodId(string gid, int goodsnum)
+        public static int DecreaseStockNumByGoodId(string gid, int goodsnum)
         {
             int result = -1;
             int stocknum = GetStockNumByGoodIdNoClose(gid);
