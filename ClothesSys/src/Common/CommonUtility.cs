@@ -7,7 +7,7 @@ namespace ClothesSys.Common
         /// <summary>
         /// 其中任一TextBox为空时返回true
         /// </summary>
-        public static bool ValidateTexbBoxesEmpty(Control.ControlCollection controls)
+        public static bool ValidateTextBoxesEmpty(Control.ControlCollection controls)
         {
             foreach (Control c in controls)
             {

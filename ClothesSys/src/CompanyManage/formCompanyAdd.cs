@@ -17,7 +17,7 @@ namespace ClothesSys.CompanyManage
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            if (CommonUtility.ValidateTexbBoxesEmpty(this.Controls))
+            if (CommonUtility.ValidateTextBoxesEmpty(this.Controls))
             {
                 MessageBox.Show("请填写完整信息!", "提示");
                 return;

@@ -200,7 +200,7 @@ namespace ClothesSys.FormSaleManage
         //添加进销售单
         private void btnAddToSell_Click(object sender, EventArgs e)
         {
-            bool b1 = CommonUtility.ValidateTexbBoxesEmpty(groupBox2.Controls);
+            bool b1 = CommonUtility.ValidateTextBoxesEmpty(groupBox2.Controls);
             int goodsPrice, sellNum, realPay;
 
             // Prices and amounts are whole numbers; the KeyPress handlers filter key input only,

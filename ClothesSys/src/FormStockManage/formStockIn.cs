@@ -62,7 +62,7 @@ namespace ClothesSys.FormStockManage
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            if (CommonUtility.ValidateTexbBoxesEmpty(this.Controls) || cmbCompany.SelectedValue == null || cmbGood.SelectedValue == null)
+            if (CommonUtility.ValidateTextBoxesEmpty(this.Controls) || cmbCompany.SelectedValue == null || cmbGood.SelectedValue == null)
             {
                 MessageBox.Show("请填写完整信息!", "提示");
                 return;

@@ -51,7 +51,7 @@ namespace ClothesSys.UC
             {
                 return;
             }
-            if (CommonUtility.ValidateTexbBoxesEmpty(groupBox2.Controls))
+            if (CommonUtility.ValidateTextBoxesEmpty(groupBox2.Controls))
             {
                 MessageBox.Show("请填写完整信息!", "提示");
                 return;

@@ -72,7 +72,7 @@ namespace ClothesSys.UC
 
         private void btnReGoodsSubmit_Click(object sender, EventArgs e)
         {
-            if (CommonUtility.ValidateTexbBoxesEmpty(groupBox1.Controls))
+            if (CommonUtility.ValidateTextBoxesEmpty(groupBox1.Controls))
             {
                 MessageBox.Show("请填写完整信息!", "提示");
                 return;
