@@ -37,7 +37,7 @@ namespace ClothesSys.DAL
                     new SQLiteParameter("@companyAddress",company.CompanyAddress),
                     new SQLiteParameter("@companyTel",company.CompanyTel)
                 };
-                result = SQLiteHelper.ExecuteNoQuery("insert into T_company(companyName,companyAddress,companyTel) values(@companyName,@companyAddress,@companyTel)", paras);
+                result = SQLiteHelper.ExecuteNonQuery("insert into T_company(companyName,companyAddress,companyTel) values(@companyName,@companyAddress,@companyTel)", paras);
             }
             return result;
         }

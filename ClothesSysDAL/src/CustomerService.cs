@@ -41,7 +41,7 @@ namespace ClothesSys.DAL
                 };
                 // Column order in the insert differs from the parameter array's order; parameters
                 // bind by name, so the order of the array does not matter.
-                result = SQLiteHelper.ExecuteNoQuery("insert into T_customer(customerid,customername,score,remark) values(@customerId,@customerName,@score,@remark)", paras);
+                result = SQLiteHelper.ExecuteNonQuery("insert into T_customer(customerid,customername,score,remark) values(@customerId,@customerName,@score,@remark)", paras);
             }
             return result;
 
@@ -75,7 +75,7 @@ namespace ClothesSys.DAL
                     };
                     // The old row is deleted before the new one is inserted, and the two steps are
                     // not wrapped in a transaction here.
-                    SQLiteHelper.ExecuteNoQuery("delete from T_customer where customerid=@customerId", paras);
+                    SQLiteHelper.ExecuteNonQuery("delete from T_customer where customerid=@customerId", paras);
 
                     paras1 = new SQLiteParameter[]
                     {
@@ -84,7 +84,7 @@ namespace ClothesSys.DAL
                         new SQLiteParameter("@remark",ct.Remark),
                         new SQLiteParameter("@score",ct.Score)
                     };
-                    result = SQLiteHelper.ExecuteNoQuery("insert into T_customer(customerid,customername,score,remark) values(@customerId,@customerName,@score,@remark)", paras1);
+                    result = SQLiteHelper.ExecuteNonQuery("insert into T_customer(customerid,customername,score,remark) values(@customerId,@customerName,@score,@remark)", paras1);
                 }
             }
             else
@@ -96,7 +96,7 @@ namespace ClothesSys.DAL
                     new SQLiteParameter("@remark",ct.Remark),
                     new SQLiteParameter("@score",ct.Score)
                 };
-                result = SQLiteHelper.ExecuteNoQuery("update T_customer set customername=@customerName,remark=@remark,score=@score where customerid=@customerId", paras2);
+                result = SQLiteHelper.ExecuteNonQuery("update T_customer set customername=@customerName,remark=@remark,score=@score where customerid=@customerId", paras2);
             }
 
 
@@ -172,7 +172,7 @@ namespace ClothesSys.DAL
             SQLiteParameter[] parameters = {
                 new SQLiteParameter("@customerId",id)
             };
-            result = SQLiteHelper.ExecuteNoQuery("delete from T_customer where customerid=@customerId", parameters);
+            result = SQLiteHelper.ExecuteNonQuery("delete from T_customer where customerid=@customerId", parameters);
             return result;
         }
 

@@ -29,7 +29,7 @@ namespace ClothesSys.DAL
             SQLiteParameter[] parameters = {
                 new SQLiteParameter("@goodCategoryName",gc.GoodCategoryName)
             };
-            return SQLiteHelper.ExecuteNoQuery("insert into T_goodCategory(goodCategoryName) values(@goodCategoryName)", parameters);
+            return SQLiteHelper.ExecuteNonQuery("insert into T_goodCategory(goodCategoryName) values(@goodCategoryName)", parameters);
         }
     }
 }

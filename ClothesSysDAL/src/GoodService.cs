@@ -52,7 +52,7 @@ namespace ClothesSys.DAL
                     new SQLiteParameter("@categoryId",good.CategoryID),
                     new SQLiteParameter("@remark",good.Remark)
                 };
-                result = SQLiteHelper.ExecuteNoQuery("insert into T_good(goodId,goodName,produceArea,categoryId,remark) values(@goodId,@goodName,@produceArea,@categoryId,@remark)", paras);
+                result = SQLiteHelper.ExecuteNonQuery("insert into T_good(goodId,goodName,produceArea,categoryId,remark) values(@goodId,@goodName,@produceArea,@categoryId,@remark)", paras);
             }
             return result;
         }

@@ -86,7 +86,7 @@ namespace ClothesSys.DAL
 
             string sql = "insert into T_stock(userId,companyName,companyAddress,companyTel,goodsId,goodsNum,goodsPrice,stockTime,stockNum,needPay,realPay,remark) ";
             sql+= "values(@userId,@companyName,@companyAddress,@companyTel,@goodsId,@goodsNum,@goodsPrice,@stockTime,@stockNum,@needPay,@realPay,@remark)";
-            result = SQLiteHelper.ExecuteNoQuery(sql , parameters);
+            result = SQLiteHelper.ExecuteNonQuery(sql , parameters);
 
             return result;
         }
@@ -210,7 +210,7 @@ namespace ClothesSys.DAL
                      new SQLiteParameter("@stockNum",stocknum+ goodsnum)
                   };
 
-             result = SQLiteHelper.ExecuteNoQuery("update T_stock set stockNum=@stockNum where goodsId=@goodsId", parameters);
+             result = SQLiteHelper.ExecuteNonQuery("update T_stock set stockNum=@stockNum where goodsId=@goodsId", parameters);
 
             return result;
         }
@@ -232,7 +232,7 @@ namespace ClothesSys.DAL
                      new SQLiteParameter("@stockNum",stocknum- goodsnum)
                   };
 
-            result = SQLiteHelper.ExecuteNoQuery("update T_stock set stockNum=@stockNum where goodsId=@goodsId", parameters);
+            result = SQLiteHelper.ExecuteNonQuery("update T_stock set stockNum=@stockNum where goodsId=@goodsId", parameters);
 
             return result;
         }
@@ -306,7 +306,7 @@ namespace ClothesSys.DAL
                     new SQLiteParameter("@remark" ,stock.Remark)
                   };
             string sql = "update T_stock set remark=@remark where stockId=@stockId";
-            result = SQLiteHelper.ExecuteNoQuery(sql, parameters);
+            result = SQLiteHelper.ExecuteNonQuery(sql, parameters);
             return result;
         }
 

@@ -82,7 +82,7 @@ namespace ClothesSys.DAL
                     new SQLiteParameter("@userId",user.UserID),
                     new SQLiteParameter("@name",user.Name)
                 };
-                result = SQLiteHelper.ExecuteNoQuery("insert into T_user(userId,name) values(@userId,@name)", paras);
+                result = SQLiteHelper.ExecuteNonQuery("insert into T_user(userId,name) values(@userId,@name)", paras);
             }
             return result;
         }
@@ -98,7 +98,7 @@ namespace ClothesSys.DAL
                 new SQLiteParameter("@userId",user.UserID),
                 new SQLiteParameter("@name",user.Name)
             };
-            return SQLiteHelper.ExecuteNoQuery("update T_user set name=@name where userId=@userId", parameters);
+            return SQLiteHelper.ExecuteNonQuery("update T_user set name=@name where userId=@userId", parameters);
         }
 
         /// <summary>
@@ -117,7 +117,7 @@ namespace ClothesSys.DAL
                 SQLiteParameter[] paras = {
                     new SQLiteParameter("@userId",id)
                 };
-                result = SQLiteHelper.ExecuteNoQuery("delete from T_user where userId=@userId", paras);
+                result = SQLiteHelper.ExecuteNonQuery("delete from T_user where userId=@userId", paras);
             }
             return result;
         }

@@ -109,7 +109,7 @@ namespace ClothesSys.DBUtility
         /// <summary>
         /// 执行增删改,返回受影响的行数
         /// </summary>
-        public static int ExecuteNoQuery(string sql, SQLiteParameter[] parameters)
+        public static int ExecuteNonQuery(string sql, SQLiteParameter[] parameters)
         {
             using (SQLiteCommand cmd = CreateCommand(sql, parameters))
             {
