@@ -84,7 +84,6 @@ namespace ClothesSys.FormSaleManage
         private void bindTxbCustomerID()
         {
             //txbCustomerID绑定正式顾客的id，实现自动识别补全
-            AutoCompleteStringCollection ascs = new AutoCompleteStringCollection();
             txbCustomerID.AutoCompleteCustomSource.AddRange(CustomerManager.GetCustomersId());
             txbCustomerID.AutoCompleteSource = AutoCompleteSource.CustomSource;
             txbCustomerID.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
@@ -100,11 +99,11 @@ namespace ClothesSys.FormSaleManage
             cmbGoodCategory.ValueMember = "GoodCategoryId";
             cmbGoodCategory.SelectedIndex = cmbGoodCategory.Items.Count > 0 ? 0 : -1;//还没有服装类别时不选
 
-            string sscid = Convert.ToString(cmbGoodCategory.SelectedValue);
+            string categoryId = Convert.ToString(cmbGoodCategory.SelectedValue);
             // The ID and name lists depend on the category, so the category must be bound and
             // given a selection before either is filled.
-            bindCmbGoodId(sscid);
-            bindCmbGoodName(sscid);
+            bindCmbGoodId(categoryId);
+            bindCmbGoodName(categoryId);
         }
 
         private void bindCmbGoodId(string cid)
@@ -131,9 +130,9 @@ namespace ClothesSys.FormSaleManage
         //当选取了新的服装类型时，对应的服装ID和名称随之变换
         private void cmbGoodCategory_DropDownClosed(object sender, EventArgs e)
         {
-            string sscid = Convert.ToString(cmbGoodCategory.SelectedValue);
-            bindCmbGoodId(sscid);
-            bindCmbGoodName(sscid);
+            string categoryId = Convert.ToString(cmbGoodCategory.SelectedValue);
+            bindCmbGoodId(categoryId);
+            bindCmbGoodName(categoryId);
             showGoodStockNum();
         }
 
@@ -200,12 +199,12 @@ namespace ClothesSys.FormSaleManage
         //添加进销售单
         private void btnAddToSell_Click(object sender, EventArgs e)
         {
-            bool b1 = CommonUtility.ValidateTextBoxesEmpty(groupBox2.Controls);
+            bool hasEmptyBox = CommonUtility.ValidateTextBoxesEmpty(groupBox2.Controls);
             int goodsPrice, sellNum, realPay;
 
             // Prices and amounts are whole numbers; the KeyPress handlers filter key input only,
             // so pasted text that is not a whole number is refused like an empty field.
-            if (!b1 && int.TryParse(txbGoodPrice.Text, out goodsPrice) && int.TryParse(txbSellNum.Text, out sellNum) && int.TryParse(txbRealPay.Text, out realPay))
+            if (!hasEmptyBox && int.TryParse(txbGoodPrice.Text, out goodsPrice) && int.TryParse(txbSellNum.Text, out sellNum) && int.TryParse(txbRealPay.Text, out realPay))
             {
                 Sell se = new Sell();
 
@@ -289,8 +288,7 @@ namespace ClothesSys.FormSaleManage
                     se.SellTime = sellTime;
                     se.CustomerID = customerID;
                 }
-                bool b1= SellManager.AddSells(list);//添加数据库
-                if (b1)
+                if (SellManager.AddSells(list))//添加数据库
                 {
                     MessageBox.Show("提交订单成功!", "提示");
                     Close();
