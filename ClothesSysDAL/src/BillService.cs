@@ -20,13 +20,11 @@ namespace ClothesSys.DAL
         {
             // Joins bill, sale and article; sales without a bill row or with no matching article
             // are left out.
-            DataTable dt = null;
             string sql = "select billId,T_sell.sellId,selltime,goodname,goodsprice,sellnum,realpay from T_sell,T_good,T_bill where T_bill.sellId=T_sell.sellId and T_sell.goodsId=T_good.goodId ";
             // Both bounds are local time, as the sale times are: the start of today and now. Both
             // comparisons are strict, so a sale stamped exactly on either bound is excluded.
             sql += "and  sellTime>datetime('now','localtime','start of day') and sellTime<datetime('now','localtime')";
-            dt = SQLiteHelper.GetTable(sql);
-            return dt;
+            return SQLiteHelper.GetTable(sql);
         }
 
 
