@@ -47,7 +47,7 @@ namespace ClothesSys
             this.销售统计ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.利润统计ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.关于ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.AbouThisToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.AboutThisToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.toolStripStatusLabelUserName = new System.Windows.Forms.ToolStripStatusLabel();
             this.panelMain = new System.Windows.Forms.Panel();
@@ -202,17 +202,17 @@ namespace ClothesSys
             // 关于ToolStripMenuItem
             // 
             this.关于ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.AbouThisToolStripMenuItem1});
+            this.AboutThisToolStripMenuItem});
             this.关于ToolStripMenuItem.Name = "关于ToolStripMenuItem";
             this.关于ToolStripMenuItem.Size = new System.Drawing.Size(44, 21);
             this.关于ToolStripMenuItem.Text = "帮助";
             // 
-            // AbouThisToolStripMenuItem1
+            // AboutThisToolStripMenuItem
             // 
-            this.AbouThisToolStripMenuItem1.Name = "AbouThisToolStripMenuItem1";
-            this.AbouThisToolStripMenuItem1.Size = new System.Drawing.Size(152, 22);
-            this.AbouThisToolStripMenuItem1.Text = "关于";
-            this.AbouThisToolStripMenuItem1.Click += new System.EventHandler(this.AbouThisToolStripMenuItem1_Click);
+            this.AboutThisToolStripMenuItem.Name = "AboutThisToolStripMenuItem";
+            this.AboutThisToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.AboutThisToolStripMenuItem.Text = "关于";
+            this.AboutThisToolStripMenuItem.Click += new System.EventHandler(this.AboutThisToolStripMenuItem_Click);
             // 
             // statusStrip1
             // 
@@ -353,7 +353,7 @@ namespace ClothesSys
         private System.Windows.Forms.ToolStripMenuItem GoodCategoryToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem GoodInfoToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 关于ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem AbouThisToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem AboutThisToolStripMenuItem;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelUserName;
         private System.Windows.Forms.Panel panelMain;

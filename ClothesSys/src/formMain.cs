@@ -174,7 +174,7 @@ namespace ClothesSys
 
         }
 
-        private void AbouThisToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void AboutThisToolStripMenuItem_Click(object sender, EventArgs e)
         {
             formAboutThis fat = new formAboutThis();
             fat.ShowDialog();
