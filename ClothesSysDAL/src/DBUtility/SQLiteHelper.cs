@@ -12,8 +12,8 @@ namespace ClothesSys.DBUtility
     /// </summary>
     public class SQLiteHelper
     {
-        private static string connectionString = ConfigurationManager.ConnectionStrings["ClothesSys"] == null
-            ? "Data Source=ClothesSys.db" : ConfigurationManager.ConnectionStrings["ClothesSys"].ConnectionString;
+        private static string connectionString = ConfigurationManager.ConnectionStrings["ClothesSys"]?.ConnectionString
+            ?? "Data Source=ClothesSys.db";
         private static SQLiteConnection conn;
         private static List<SQLiteDataReader> readers = new List<SQLiteDataReader>();
 
