@@ -24,10 +24,7 @@ namespace ClothesSys.Tests
                 Assert.Equal("admin", ((ComboBox)Find(form, "cmbUser")).SelectedValue);
                 Assert.Equal("10", Find(form, "txbGoodStockNum").Text);
 
-                Find(form, "txbGoodPrice").Text = "100";
-                Find(form, "txbSellNum").Text = "2";
-                Find(form, "txbRealPay").Text = "200";
-                ((Button)Find(form, "btnAddToSell")).PerformClick();
+                AddLine(form, "2");
 
                 DataGridView dgv = (DataGridView)Find(form, "dgvSell");
                 Assert.Equal(1, dgv.Rows.Count);
